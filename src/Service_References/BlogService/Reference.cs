@@ -20,6 +20,23 @@ namespace Blog.BlogService {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.school.example/")]
+    public class AddEntryRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string entry;
+        
+        public AddEntryRequestBody() {
+        }
+        
+        public AddEntryRequestBody(string entry) {
+            this.entry = entry;
+        }
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class AddEntryResponse {
         
@@ -82,6 +99,40 @@ namespace Blog.BlogService {
         
         public GetEntriesByUserRequestBody(string count) {
             this.count = count;
+        }
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetEntriesByUserResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEntriesByUserResponse", Namespace="http://www.school.example/", Order=0)]
+        public Blog.BlogService.GetEntriesByUserResponseBody Body;
+        
+        public GetEntriesByUserResponse() {
+        }
+        
+        public GetEntriesByUserResponse(Blog.BlogService.GetEntriesByUserResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.school.example/")]
+    public class GetEntriesByUserResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetEntriesByUserResult;
+        
+        public GetEntriesByUserResponseBody() {
+        }
+        
+        public GetEntriesByUserResponseBody(string GetEntriesByUserResult) {
+            this.GetEntriesByUserResult = GetEntriesByUserResult;
         }
     }
 
