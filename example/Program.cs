@@ -12,6 +12,7 @@ namespace Example {
                 for (int i = 1; i < args.Length; i++) {
                     System.Console.WriteLine("AddEntry: " + blogSoapClient.AddEntry(args[i]));
                 }
+                // GetEntriesByUser takes a count (its message element is "count"), not a user name: here, the number of entries just added.
                 System.Console.WriteLine("GetEntriesByUser:\n" + blogSoapClient.GetEntriesByUser((args.Length - 1).ToString()));
                 BlogEntity be = blogServiceClient.GetBlogInfo(args[0]);
                 Print(be);
